@@ -1,0 +1,12 @@
+namespace Entidad.General
+{
+    public class ParametrosTBL_PROMOCIONES_DEL_MESEntidad
+    {
+        public int IdCatDet { get; set; }
+        public string NombreImg { get; set; }
+        public string NombreImgCont { get; set; }
+        public string Tooltip { get; set; }
+        public int Sts { get; set; }
+        public string UsuReg { get; set; }
+    }
+}
