@@ -103,11 +103,11 @@ namespace Business.Autos
                                 // below changes only double slashes, so the local check uses
                                 // forward slashes elsewhere.
                                 imagen = dr["DescMarca"] + "/" + dr["DescModeloLocal"] + "/" + dr1["Anio"] + "/" + NomImg + ".jpg";
-                                // UrlImg100 is set from the PHOTO300 folder, not PHOTO100, and
-                                // uses the 100 placeholder only when that file is missing.
-                                if (File.Exists(UrlPath + "PHOTO300\\SSCMEX\\" + imagen.Replace("//", "\\")))
+                                // UrlImg100 is set from the PHOTO100 folder, and uses the 100
+                                // placeholder when that file is missing.
+                                if (File.Exists(UrlPath + "PHOTO100\\SSCMEX\\" + imagen.Replace("//", "\\")))
                                 { 
-                                    dr1["UrlImg100"] = UrlWeb + "PHOTO300/SSCMEX/" + imagen;
+                                    dr1["UrlImg100"] = UrlWeb + "PHOTO100/SSCMEX/" + imagen;
                                 }
                                 else
                                 {
@@ -298,7 +298,7 @@ namespace Business.Autos
                                        Precio = dr["Precio"].ToString(),
                                        CveEvtato = Convert.ToInt32(dr["CveEvtato"]),
                                        IdEstilo = Convert.ToInt32(dr["IdEstilo"]),
-                                       ActivoPaisano = Convert.ToInt32(dr["IdEstilo"]),
+                                       ActivoPaisano = Convert.ToInt32(dr["ActivoPaisano"]),
                                        Sts = dr["sts"].ToString()
 
                                    }
