@@ -27,7 +27,7 @@ trap detener EXIT
 # MariaDB on 127.0.0.1:3307 with its own data folder, the port and user the config files name.
 mariadb-install-db --datadir="$datos/db" --user="$(id -un)" --auth-root-authentication-method=normal >/dev/null
 mariadbd --datadir="$datos/db" --socket="$datos/sock" --port=3307 --bind-address=127.0.0.1 \
-    --user="$(id -un)" --skip-log-error >"$datos/mariadb.out" 2>&1 &
+    --user="$(id -un)" --skip-name-resolve --skip-log-error >"$datos/mariadb.out" 2>&1 &
 for _ in $(seq 60); do mariadb-admin -S "$datos/sock" -u root ping >/dev/null 2>&1 && break; sleep 1; done
 sql() { mariadb -S "$datos/sock" -u root "$@"; }
 sql -e "CREATE DATABASE evtato; CREATE USER 'evtato'@'%' IDENTIFIED BY 'evtato';
