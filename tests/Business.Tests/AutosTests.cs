@@ -1,6 +1,8 @@
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Business.Autos;
+using Business.swUsuarioUSA;
 using Entidad.Autos;
 using Xunit;
 
@@ -182,6 +184,19 @@ namespace Business.Tests
             Assert.Equal("Frente", lista[0].DetalleFotos.Exteriores.Single().Desc_Cat);
             Assert.Null(lista[1].DetalleFotos.Interiores);
             Assert.Null(lista[1].DetalleFotos.Exteriores);
+        }
+
+        [Fact]
+        public async Task DiasEspera_async_raises_its_Completed_event_with_the_service_reply()
+        {
+            var sw = new swUsuarioUSA.swUsuarioUSA();
+            var respuesta = new TaskCompletionSource<SWObtieneDiasEsperaparaEntregaCompletedEventArgs>();
+            sw.SWObtieneDiasEsperaparaEntregaCompleted += (s, e) => respuesta.SetResult(e);
+
+            sw.SWObtieneDiasEsperaparaEntregaAsync("90030");
+
+            Assert.Same(respuesta.Task, await Task.WhenAny(respuesta.Task, Task.Delay(30000)));
+            Assert.Equal("90030,30", (await respuesta.Task).Result);
         }
     }
 }

@@ -1,9 +1,7 @@
 using System.Linq;
-using System.Threading.Tasks;
 using Business.Autos;
 using Business.Casa;
 using Business.General;
-using Business.swUsuarioUSA;
 using Entidad.Autos;
 using Entidad.General;
 using Xunit;
@@ -11,7 +9,7 @@ using Xunit;
 namespace Business.Tests
 {
     [Collection("Evtato")]
-    public class CasaTests
+    public class ConsultasTests
     {
         public class Catalogo
         {
@@ -44,19 +42,6 @@ namespace Business.Tests
             Assert.Empty(new BusinessVehiculosPaisano().SP_GET_VEHICULOS_05(nada));
             Assert.Empty(new BusinessVacantes().Obtener_DetalleVacante(new VacantesDetalleEntidad { idvacante = "999999" }));
             Assert.Empty(new BusinessBic().F_DsBic_Grupo<Catalogo>(string.Format(Catalogos, 1, 0)));
-        }
-
-        [Fact]
-        public async Task DiasEspera_async_raises_its_Completed_event_with_the_service_reply()
-        {
-            var sw = new swUsuarioUSA.swUsuarioUSA();
-            var respuesta = new TaskCompletionSource<SWObtieneDiasEsperaparaEntregaCompletedEventArgs>();
-            sw.SWObtieneDiasEsperaparaEntregaCompleted += (s, e) => respuesta.SetResult(e);
-
-            sw.SWObtieneDiasEsperaparaEntregaAsync("90030");
-
-            Assert.Same(respuesta.Task, await Task.WhenAny(respuesta.Task, Task.Delay(30000)));
-            Assert.Equal("90030,30", respuesta.Task.Result.Result);
         }
     }
 }
