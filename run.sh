@@ -5,6 +5,7 @@
 # Everything started here is stopped when it ends.
 set -euo pipefail
 cd "$(dirname "$0")"
+PATH="$PATH:/usr/sbin"
 modo=${1:?usage: bash run.sh test|example [args]}
 shift
 
