@@ -28,8 +28,8 @@ namespace Business
                         new SalidaTBL_PROMOCIONES_DEL_MESEntidad{
                         IdPromo = Convert.ToInt32(dr["ID_PROMOCION"]),
                         IdCatDet = Convert.ToInt32(dr["ID_CATALOGO_DET"]),
-                        NombreImg = "http://203.0.113.10/Evtato/Mod_Phone/images/promocion/phone/" + dr["P_NOMBRE_IMG_CONT"].ToString(),
-                        NombreImgCont = "http://203.0.113.10/Evtato/Images/promocion/" + dr["P_NOMBRE_IMG"].ToString(),
+                        NombreImg = "http://203.0.113.10/Evtato/Mod_Phone/images/promocion/phone/" + dr["P_NOMBRE_IMG"].ToString(),
+                        NombreImgCont = "http://203.0.113.10/Evtato/Images/promocion/" + dr["P_NOMBRE_IMG_CONT"].ToString(),
                         Tooltip = dr["P_TOOLTIP"].ToString(),
                         Sts = Convert.ToInt32(dr["STATUS"]),
                         UsuReg = dr["USUREG"].ToString(),

@@ -33,9 +33,9 @@ namespace Business.Casa
                     {
                         var orpo = obj.GetType().GetProperty(pro.Name);
                         // DBNull becomes null, which only works for reference or nullable
-                        // properties; Convert.ChangeType throws for Nullable<T> targets and for
-                        // values that cannot convert.
-                        pro.SetValue(obj, row[pro.Name] == DBNull.Value ? null : Convert.ChangeType(row[pro.Name], orpo.PropertyType));
+                        // properties; a Nullable<T> target takes the value converted to T, and
+                        // Convert.ChangeType throws for values that cannot convert.
+                        pro.SetValue(obj, row[pro.Name] == DBNull.Value ? null : Convert.ChangeType(row[pro.Name], Nullable.GetUnderlyingType(orpo.PropertyType) ?? orpo.PropertyType));
                     }
                 }
                 return obj;

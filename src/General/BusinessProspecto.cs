@@ -54,15 +54,16 @@ namespace Business.General
                     File.Delete(filePath);
                 }
 
-                FileStream stream = new FileStream(filePath, FileMode.Create, FileAccess.Write);
-                stream.Write(Doc, 0, Doc.Length);
-                stream.Close();
+                using (FileStream stream = new FileStream(filePath, FileMode.Create, FileAccess.Write))
+                {
+                    stream.Write(Doc, 0, Doc.Length);
+                }
                 return "1";
 
             }
             catch (Exception ex)
             {
-                return "1";
+                return "Error al ingresar prospecto";
             }
         }
     }

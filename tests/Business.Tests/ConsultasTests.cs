@@ -18,10 +18,15 @@ namespace Business.Tests
             public string Otro { get; set; } = "sin columna";
         }
 
+        public class CatalogoNulable
+        {
+            public int? ID_CATALOGO_DET { get; set; }
+        }
+
         const string Catalogos = "SELECT ID_CATALOGO_DET, CD_DESCRIPCION FROM TBL_CATALOGO_DET WHERE ID_CATALOGO_DET BETWEEN {0} AND {1} ORDER BY ID_CATALOGO_DET";
 
         [Fact]
-        public void DsBic_Grupo_fills_the_matching_properties_turns_DBNull_into_null_and_leaves_the_rest()
+        public void DsBic_Grupo_fills_the_matching_properties_nullable_ones_too_turns_DBNull_into_null_and_leaves_the_rest()
         {
             Db.Ejecuta("REPLACE INTO TBL_CATALOGO_DET VALUES (9201, 'Casas'), (9202, NULL)");
 
@@ -31,6 +36,7 @@ namespace Business.Tests
             Assert.Equal("Casas", lista[0].CD_DESCRIPCION);
             Assert.Null(lista[1].CD_DESCRIPCION);
             Assert.All(lista, c => Assert.Equal("sin columna", c.Otro));
+            Assert.Equal(new int?[] { 9201, 9202 }, new BusinessBic().F_DsBic_Grupo<CatalogoNulable>(string.Format(Catalogos, 9201, 9202)).Select(c => c.ID_CATALOGO_DET));
         }
 
         [Fact]

@@ -26,8 +26,8 @@ namespace Business.Tests
 
             var promo = lista.Single(p => p.IdPromo.ToString() == activa);
             Assert.DoesNotContain(lista, p => p.IdPromo.ToString() == inactiva);
-            Assert.Equal("http://203.0.113.10/Evtato/Mod_Phone/images/promocion/phone/promo_cont.jpg", promo.NombreImg);
-            Assert.Equal("http://203.0.113.10/Evtato/Images/promocion/promo.jpg", promo.NombreImgCont);
+            Assert.Equal("http://203.0.113.10/Evtato/Mod_Phone/images/promocion/phone/promo.jpg", promo.NombreImg);
+            Assert.Equal("http://203.0.113.10/Evtato/Images/promocion/promo_cont.jpg", promo.NombreImgCont);
             Assert.Equal("Diciembre", promo.Tooltip);
             Assert.Equal(3, promo.IdCatDet);
             Assert.Equal("admin", promo.UsuReg);
@@ -66,7 +66,7 @@ namespace Business.Tests
         }
 
         [Fact]
-        public void Prospecto_refuses_a_rejected_file_type_and_a_CV_outside_the_files_folder()
+        public void Prospecto_refuses_a_rejected_file_type_a_CV_outside_the_files_folder_and_a_CV_it_cannot_write()
         {
             Directory.CreateDirectory(Archivos);
             var negocio = new BusinessProspecto();
@@ -75,6 +75,7 @@ namespace Business.Tests
 
             Assert.Equal("Error al ingresar prospecto", registra("Tipo de archivo no aceptado."));
             Assert.Equal("Error al ingresar prospecto", registra("../fuera.pdf"));
+            Assert.Equal("Error al ingresar prospecto", registra("sin_carpeta/cv.pdf"));
 
             Assert.False(File.Exists(Path.GetFullPath(Path.Combine(Archivos, "../fuera.pdf"))));
             Assert.Equal(0L, Convert.ToInt64(Db.Ejecuta("SELECT COUNT(*) FROM TBL_PROSPECTOS WHERE Puesto = 'Rechazado'")));
