@@ -31,11 +31,10 @@ namespace Business.Casa
                 {
                     if (columnNames.Contains(pro.Name))
                     {
-                        var orpo = obj.GetType().GetProperty(pro.Name);
                         // DBNull becomes null, which only works for reference or nullable
                         // properties; a Nullable<T> target takes the value converted to T, and
                         // Convert.ChangeType throws for values that cannot convert.
-                        pro.SetValue(obj, row[pro.Name] == DBNull.Value ? null : Convert.ChangeType(row[pro.Name], Nullable.GetUnderlyingType(orpo.PropertyType) ?? orpo.PropertyType));
+                        pro.SetValue(obj, row[pro.Name] == DBNull.Value ? null : Convert.ChangeType(row[pro.Name], Nullable.GetUnderlyingType(pro.PropertyType) ?? pro.PropertyType));
                     }
                 }
                 return obj;
