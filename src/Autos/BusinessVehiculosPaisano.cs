@@ -40,7 +40,7 @@ namespace Business.Autos
                 // If no model returns rows, the table stays empty with no columns, and the empty
                 // mapping below yields an empty list.
                 table = new DataTable();
-                string DescPaisNum = "";
+                string sufijo = "";
 
                 string UrlPath = "C:\\JATO\\carspecs2002\\PHOTOS\\";
 
@@ -92,10 +92,10 @@ namespace Business.Autos
                                 dr1["DescMarca"] = dr["DescMarca"];
                                 dr1["DescModelo"] = dr["DescModeloLocal"];
 
-                                DescPaisNum = Remplaza(dr1["DrivenWheels"].ToString());
-                                DescPaisNum = DescPaisNum + Remplaza(dr1["CabType"].ToString());
+                                sufijo = Remplaza(dr1["DrivenWheels"].ToString());
+                                sufijo = sufijo + Remplaza(dr1["CabType"].ToString());
 
-                                NomImg = dr1["NumberDoors"].ToString() + dr1["BodyType"].ToString() + DescPaisNum;
+                                NomImg = dr1["NumberDoors"].ToString() + dr1["BodyType"].ToString() + sufijo;
                                 dr1["NomImg"] = NomImg;
 
 
@@ -184,26 +184,26 @@ namespace Business.Autos
         private string Remplaza(string objremplaza)
         {
 
-            string DescPaisNum = "";
+            string sufijo = "";
 
             if (objremplaza == "4")
             {
-                DescPaisNum = "-4";
+                sufijo = "-4";
             }
             else if (objremplaza == "L")
             {
-                DescPaisNum = "-L";
+                sufijo = "-L";
             }
             else if (objremplaza == "C")
             {
-                DescPaisNum = "-C";
+                sufijo = "-C";
             }
             else
             {
-                DescPaisNum = "";
+                sufijo = "";
             }
 
-            return DescPaisNum;
+            return sufijo;
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace Business.Autos
                 // stays empty.
                 dt.Columns.Add("CartaEspera", typeof(String));
                 Business.swUsuarioUSA.swUsuarioUSA sw = new Business.swUsuarioUSA.swUsuarioUSA();
-                string descuento = "";
+                string diasEspera = "";
 
                 if (dt.Rows.Count >= 1)
                 {
@@ -228,15 +228,15 @@ namespace Business.Autos
                     {
                         // Makes one web service call per vehicle row, so the time taken grows with
                         // the number of rows.
-                        descuento = sw.SWObtieneDiasEsperaparaEntrega(dr["CveEvtato"].ToString());
+                        diasEspera = sw.SWObtieneDiasEsperaparaEntrega(dr["CveEvtato"].ToString());
 
                         // The reply is read as comma-separated values with the day count second.
                         // "x,0" gives no note and "x,15" gives a 15-day note; a reply with no
                         // comma throws IndexOutOfRange.
-                        if (descuento.Split(Convert.ToChar(","))[1] == "0")
+                        if (diasEspera.Split(',')[1] == "0")
                             dr["CartaEspera"] = "";
                         else
-                            dr["CartaEspera"] = "&#187; Este Vehículo tiene una carta de espera de " + descuento.Split(Convert.ToChar(","))[1] + " días a partir de la autorización de su adquisición.";
+                            dr["CartaEspera"] = "&#187; Este Vehículo tiene una carta de espera de " + diasEspera.Split(',')[1] + " días a partir de la autorización de su adquisición.";
                     }
 
 
@@ -321,11 +321,9 @@ namespace Business.Autos
         /// </summary>
         private string F_NomImagen(string pPuertas, string pBody, string pTipCab, string pDriveWhele)
         {
-            string PaisNum;
-            string PaisDrivenWheels = Remplaza(pDriveWhele);
-            PaisDrivenWheels = PaisDrivenWheels + Remplaza(pTipCab);
-            PaisNum = pPuertas + pBody + PaisDrivenWheels;
-            return PaisNum;
+            string sufijo = Remplaza(pDriveWhele);
+            sufijo = sufijo + Remplaza(pTipCab);
+            return pPuertas + pBody + sufijo;
         }
 
 
