@@ -17,14 +17,14 @@ namespace Business
         {
             try
             {
-                List<SalidaTBL_PROMOCIONES_DEL_MESEntidad> ListaEmpresa = new List<SalidaTBL_PROMOCIONES_DEL_MESEntidad>();
+                List<SalidaTBL_PROMOCIONES_DEL_MESEntidad> ListaPromociones = new List<SalidaTBL_PROMOCIONES_DEL_MESEntidad>();
                 DataTable consulta = new DaoTBL_PROMOCIONES_DEL_MES().SP_GET_TBL_PROMOCIONES_DEL_MES(parametros);
                 // An empty result gives an empty list, never null.
                 if (consulta.Rows.Count >= 1)
                 {
                     // Convert.ToInt32 throws on a null column value, and the catch below rethrows
                     // that.
-                    ListaEmpresa = consulta.Rows.Cast<DataRow>().Select(dr => 
+                    ListaPromociones = consulta.Rows.Cast<DataRow>().Select(dr => 
                         new SalidaTBL_PROMOCIONES_DEL_MESEntidad{
                         IdPromo = Convert.ToInt32(dr["ID_PROMOCION"]),
                         IdCatDet = Convert.ToInt32(dr["ID_CATALOGO_DET"]),
@@ -37,7 +37,7 @@ namespace Business
                         HorReg = dr["HORAREG"].ToString()
                         }).ToList();
                 }
-                return ListaEmpresa;
+                return ListaPromociones;
             }
 
             catch (Exception ex)

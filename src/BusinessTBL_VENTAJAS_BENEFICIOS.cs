@@ -18,7 +18,7 @@ namespace Business
             try
             {
                
-               List<SalidaParametrosTBL_VENTAJAS_BENEFICIOSEntidad> ListaEmpresa = new List<SalidaParametrosTBL_VENTAJAS_BENEFICIOSEntidad>();
+               List<SalidaParametrosTBL_VENTAJAS_BENEFICIOSEntidad> ListaVentajas = new List<SalidaParametrosTBL_VENTAJAS_BENEFICIOSEntidad>();
                DataTable consulta = new DaoTBL_VENTAJAS_BENEFICIOS().SP_GET_TBL_VENTAJAS_BENEFICIOS(parametros);
                if (consulta.Rows.Count >= 1)
                {
@@ -31,7 +31,7 @@ namespace Business
                 foreach (DataRow dr in consulta.Rows)
                     dr["VenBen"] = F_ObtenerFichaDetalle(dr["ID_FICHA_HISTORICA"].ToString());
                 
-                  ListaEmpresa = consulta.Rows.Cast<DataRow>().Select(dr => new SalidaParametrosTBL_VENTAJAS_BENEFICIOSEntidad
+                  ListaVentajas = consulta.Rows.Cast<DataRow>().Select(dr => new SalidaParametrosTBL_VENTAJAS_BENEFICIOSEntidad
                   {
                     ID_VENBEN = Convert.ToInt32(dr["ID_VENBEN"]),
                     ID_TIPPRO = Convert.ToInt32(dr["ID_TIPPRO"]),
@@ -43,14 +43,14 @@ namespace Business
                     HORAREG = dr["HORAREG"].ToString()
                   }).ToList();
               }
-               return ListaEmpresa;
+               return ListaVentajas;
             }
 
             catch (Exception ex)
             {
                 // Logs the message before rethrowing, so a caller that swallows the exception
                 // still leaves a trace.
-                f.EnviaTextoLog("ex = " + ex.Message.ToString(), "ApiAdminEvtato", "VentajasBeneficios", true);
+                f.EnviaTextoLog("ex = " + ex.Message, "ApiAdminEvtato", "VentajasBeneficios", true);
                 throw new Exception(ex.Message);
             }
         }
@@ -61,14 +61,12 @@ namespace Business
         public string F_ObtenerFichaDetalle(String sID_Ficha)
         {
             DataTable dt = new DaoTBL_VENTAJAS_BENEFICIOS().SP_GET_TBL_FICHAHISTORICADET(sID_Ficha);
-            int cont = 0;
             string sDetalle = "";
             foreach (DataRow dr in dt.AsEnumerable())
             {
                 // A null DETALLE adds nothing, because string concatenation turns DBNull into an
                 // empty string.
-                sDetalle = (sDetalle) + (dt.Rows[cont]["DETALLE"]);
-                cont = cont + 1;
+                sDetalle = sDetalle + dr["DETALLE"];
             }
             return sDetalle;
 
