@@ -61,7 +61,7 @@ namespace Business.General
                 return "1";
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return "Error al ingresar prospecto";
             }
